@@ -26,7 +26,5 @@ namespace GarlaLix
 
             return cnt;
         }
-
-        private IContainer components = null;
     }
 }

@@ -179,6 +179,7 @@ namespace GarlaLix
         private System.Windows.Forms.Timer timer1;
         private Label label73;
         private GroupBox groupBox1;
+        private OperatorSettings operatorSettings;
         private int gMMSVer;
         private int gDevType;
         private IContainer components;

@@ -3,9 +3,9 @@ using System.Windows.Forms;
 
 namespace GarlaLix
 {
-    public partial class Form35 : Form
+    internal partial class OperatorSettings
     {
-        private void cbOperators_SelectedIndexChanged(object sender, EventArgs e)
+        internal void cbOperators_SelectedIndexChanged(object sender, EventArgs e)
         {
             tGPRSAPN.Text = "";
             tMMSC.Text = "";

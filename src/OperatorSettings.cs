@@ -3,9 +3,25 @@ using System.Windows.Forms;
 
 namespace GarlaLix
 {
-    public partial class Form35 : Form
+    /// <summary>
+    /// Lists a country's operators and fills the chosen operator's GPRS and MMS settings into the
+    /// controls of the window that holds it.
+    /// </summary>
+    internal partial class OperatorSettings
     {
-        private void cbCountry_SelectedIndexChanged(object sender, EventArgs e)
+        internal ComboBox cbCountry;
+        internal ComboBox cbOperators;
+        internal TextBox tGPRSAPN;
+        internal TextBox tGPRSUserName;
+        internal TextBox tGPRSPassword;
+        internal TextBox tMMSC;
+        internal TextBox tMMSAPN;
+        internal TextBox tMMSProxy;
+        internal TextBox tMMSPort;
+        internal TextBox tMMSUserName;
+        internal TextBox tMMSPassword;
+
+        internal void cbCountry_SelectedIndexChanged(object sender, EventArgs e)
         {
             cbOperators.Items.Clear();
             switch (cbCountry.SelectedIndex)
