@@ -13,20 +13,24 @@ namespace GarlaLix
             this.tabPage1 = new TabPage { Text = "Network" };
             this.tabPage2 = new TabPage { Text = "Camera" };
             this.tabPage3 = new TabPage { Text = "Other" };
-            this.timer1 = new System.Windows.Forms.Timer(this.components) { Interval = 1000 };
+            this.timer1 = new System.Windows.Forms.Timer(this.components) { Interval = 1000, Enabled = true };
+            this.timer1.Tick += this.timer1_Tick;
             this.folderBrowserDialog1 = new FolderBrowserDialog();
             this.button1 = new Button { Text = "Load", Bounds = new Rectangle(496, 506, 80, 26) };
             this.button2 = new Button { Text = "Save", Bounds = new Rectangle(584, 506, 80, 26) };
             this.button3 = new Button { Text = "Export", Bounds = new Rectangle(672, 506, 80, 26) };
+            this.button3.Click += this.button3_Click;
             // 
             // tabPage1: network
             // 
             this.label1 = new Label { Text = "3G Switch:", Bounds = new Rectangle(8, 11, 110, 18) };
             this.cb3GSwitch = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Bounds = new Rectangle(120, 8, 120, 21) };
             this.cb3GSwitch.Items.AddRange(new object[] { "OFF", "ON" });
+            this.cb3GSwitch.SelectedIndexChanged += this.cb3GSwitch_SelectedIndexChanged;
             this.label2 = new Label { Text = "SIM Auto Match:", Bounds = new Rectangle(8, 37, 110, 18) };
             this.cbSIMAutoMatch = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Bounds = new Rectangle(120, 34, 120, 21) };
             this.cbSIMAutoMatch.Items.AddRange(new object[] { "Default", "Manual" });
+            this.cbSIMAutoMatch.SelectedIndexChanged += this.cbSIMAutoMatch_SelectedIndexChanged;
             this.label3 = new Label { Text = "Country:", Bounds = new Rectangle(8, 63, 110, 18) };
             this.cbCountry = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Bounds = new Rectangle(120, 60, 120, 21) };
             this.cbCountry.Items.AddRange(new object[] { "USA", "Australia", "China", "Croatia", "Czech Republic", "Denmark", "Estonia", "Finland", "France", "Germany", "Israel", "Italy", "Lithuania", "Netherlands", "New Zealand", "Norway", "Poland", "Romania", "Russia", "Slovakia", "Slovenia", "South Africa", "Sweden", "United Kingdom", "Manual" });
@@ -66,10 +70,12 @@ namespace GarlaLix
             this.cbPicSize.Items.AddRange(new object[] { "640x480", "1024x768", "Original" });
             this.label35 = new Label { Text = "MMS Max/Day:", Bounds = new Rectangle(256, 63, 110, 18) };
             this.cbMMSMax = new CheckBox { Text = "OFF", Bounds = new Rectangle(368, 60, 50, 21) };
+            this.cbMMSMax.CheckedChanged += this.cbMMSMax_CheckedChanged;
             this.nudMMSMax = new NumericUpDown { Maximum = 99, Bounds = new Rectangle(424, 60, 64, 21) };
             this.label6 = new Label { Text = "SMTP:", Bounds = new Rectangle(256, 89, 110, 18) };
             this.cbSMTPSwitch = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Bounds = new Rectangle(368, 86, 120, 21) };
             this.cbSMTPSwitch.Items.AddRange(new object[] { "Default", "Manual", "OFF" });
+            this.cbSMTPSwitch.SelectedIndexChanged += this.cbSMTPSwitch_SelectedIndexChanged;
             this.label19 = new Label { Text = "Server:", Bounds = new Rectangle(8, 23, 80, 18) };
             this.tSMTPIP = new TextBox { MaxLength = 32, Bounds = new Rectangle(90, 20, 134, 21) };
             this.label16 = new Label { Text = "Port:", Bounds = new Rectangle(8, 49, 80, 18) };
@@ -88,6 +94,7 @@ namespace GarlaLix
             this.label7 = new Label { Text = "FTP:", Bounds = new Rectangle(256, 297, 110, 18) };
             this.cbFTPSwitch = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Bounds = new Rectangle(368, 294, 120, 21) };
             this.cbFTPSwitch.Items.AddRange(new object[] { "ON", "OFF" });
+            this.cbFTPSwitch.SelectedIndexChanged += this.cbFTPSwitch_SelectedIndexChanged;
             this.label24 = new Label { Text = "Server:", Bounds = new Rectangle(8, 23, 80, 18) };
             this.tFTPIP = new TextBox { MaxLength = 32, Bounds = new Rectangle(90, 20, 134, 21) };
             this.label21 = new Label { Text = "Port:", Bounds = new Rectangle(8, 49, 80, 18) };
@@ -119,6 +126,7 @@ namespace GarlaLix
             this.label69 = new Label { Text = "SMS Warning:", Bounds = new Rectangle(504, 245, 94, 18) };
             this.cbSMSWarning = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Bounds = new Rectangle(600, 242, 128, 21) };
             this.cbSMSWarning.Items.AddRange(new object[] { "OFF", "ON" });
+            this.cbSMSWarning.SelectedIndexChanged += this.cbSMSWarning_SelectedIndexChanged;
             this.label74 = new Label { Text = "Warning Mode:", Bounds = new Rectangle(504, 271, 94, 18) };
             this.cbSMSWarningMode = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Bounds = new Rectangle(600, 268, 128, 21) };
             this.cbSMSWarningMode.Items.AddRange(new object[] { "SMS", "Call" });
@@ -126,6 +134,7 @@ namespace GarlaLix
             this.tSMSPhone = new TextBox { MaxLength = 20, Bounds = new Rectangle(600, 294, 128, 21) };
             this.label33 = new Label { Text = "Daily Report:", Bounds = new Rectangle(504, 323, 94, 18) };
             this.cbDailyReport = new CheckBox { Text = "OFF", Bounds = new Rectangle(600, 320, 50, 21) };
+            this.cbDailyReport.CheckedChanged += this.cbDailyReport_CheckedChanged;
             this.dtpDailyReport = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "HH:mm", ShowUpDown = true, Value = new DateTime(2000, 1, 1, 12, 0, 0), Bounds = new Rectangle(656, 320, 72, 21) };
             this.tabPage1.Controls.AddRange(new Control[] { this.label1, this.cb3GSwitch, this.label2, this.cbSIMAutoMatch, this.label3, this.cbCountry, this.label34, this.cbOperators, this.groupBox3, this.groupBox2, this.label36, this.cbSMSCtrl, this.cb3GModify, this.label5, this.cbMMSSwitch, this.label67, this.cbPicSize, this.label35, this.cbMMSMax, this.nudMMSMax, this.label6, this.cbSMTPSwitch, this.groupBox4, this.label4, this.tSMTPCamName, this.label7, this.cbFTPSwitch, this.groupBox5, this.label25, this.tPhone1, this.label26, this.tPhone2, this.label27, this.tPhone3, this.label28, this.tPhone4, this.groupBox6, this.label69, this.cbSMSWarning, this.label74, this.cbSMSWarningMode, this.label37, this.tSMSPhone, this.label33, this.cbDailyReport, this.dtpDailyReport });
             this.operatorSettings = new OperatorSettings { cbCountry = this.cbCountry, cbOperators = this.cbOperators, tGPRSAPN = this.tGPRSAPN, tGPRSUserName = this.tGPRSUserName, tGPRSPassword = this.tGPRSPassword, tMMSC = this.tMMSC, tMMSAPN = this.tMMSAPN, tMMSProxy = this.tMMSProxy, tMMSPort = this.tMMSPort, tMMSUserName = this.tMMSUserName, tMMSPassword = this.tMMSPassword };
@@ -170,19 +179,25 @@ namespace GarlaLix
             this.cbCameraModify = new CheckBox { Text = "Modify", Bounds = new Rectangle(8, 320, 110, 21) };
             this.label48 = new Label { Text = "Time Lapse:", Bounds = new Rectangle(280, 11, 98, 18) };
             this.cbTimeLapse = new CheckBox { Text = "OFF", Bounds = new Rectangle(380, 8, 50, 21) };
+            this.cbTimeLapse.CheckedChanged += this.cbTimeLapse_CheckedChanged;
             this.dtpTimeLapse = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "HH:mm:ss", ShowUpDown = true, Value = new DateTime(2000, 1, 1, 0, 0, 30), Bounds = new Rectangle(436, 8, 80, 21) };
+            this.dtpTimeLapse.ValueChanged += this.dtpTimeLapse_ValueChanged;
             this.label71 = new Label { Text = "(hh:mm:ss)", Bounds = new Rectangle(522, 11, 80, 18) };
             this.label49 = new Label { Text = "Delay:", Bounds = new Rectangle(280, 37, 98, 18) };
             this.cbDelay = new CheckBox { Text = "OFF", Bounds = new Rectangle(380, 34, 50, 21) };
+            this.cbDelay.CheckedChanged += this.cbDelay_CheckedChanged;
             this.dtpDelay = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "mm:ss", ShowUpDown = true, Value = new DateTime(2000, 1, 1, 0, 0, 30), Bounds = new Rectangle(436, 34, 80, 21) };
+            this.dtpDelay.ValueChanged += this.dtpDelay_ValueChanged;
             this.label72 = new Label { Text = "(mm:ss)", Bounds = new Rectangle(522, 37, 80, 18) };
             this.label50 = new Label { Text = "Timer 1:", Bounds = new Rectangle(280, 63, 98, 18) };
             this.cbTimer = new CheckBox { Text = "OFF", Bounds = new Rectangle(380, 60, 50, 21) };
+            this.cbTimer.CheckedChanged += this.cbTimer_CheckedChanged;
             this.dtpTimerStart = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "HH:mm", ShowUpDown = true, Value = new DateTime(2000, 1, 1, 0, 0, 0), Bounds = new Rectangle(436, 60, 64, 21) };
             this.label70 = new Label { Text = "-", Bounds = new Rectangle(504, 63, 16, 18) };
             this.dtpTimerEnd = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "HH:mm", ShowUpDown = true, Value = new DateTime(2000, 1, 1, 23, 59, 0), Bounds = new Rectangle(522, 60, 64, 21) };
             this.label52 = new Label { Text = "Timer 2:", Bounds = new Rectangle(280, 89, 98, 18) };
             this.cbTimer2 = new CheckBox { Text = "OFF", Bounds = new Rectangle(380, 86, 50, 21) };
+            this.cbTimer2.CheckedChanged += this.cbTimer2_CheckedChanged;
             this.dtpTimer2Start = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "HH:mm", ShowUpDown = true, Value = new DateTime(2000, 1, 1, 0, 0, 0), Bounds = new Rectangle(436, 86, 64, 21) };
             this.label51 = new Label { Text = "-", Bounds = new Rectangle(504, 89, 16, 18) };
             this.dtpTimer2End = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "HH:mm", ShowUpDown = true, Value = new DateTime(2000, 1, 1, 23, 59, 0), Bounds = new Rectangle(522, 86, 64, 21) };
@@ -220,14 +235,19 @@ namespace GarlaLix
             this.cbOtherModify = new CheckBox { Text = "Modify", Bounds = new Rectangle(8, 268, 110, 21) };
             this.label55 = new Label { Text = "Password:", Bounds = new Rectangle(280, 11, 98, 18) };
             this.cbPassword = new CheckBox { Text = "OFF", Bounds = new Rectangle(380, 8, 50, 21) };
+            this.cbPassword.CheckedChanged += this.cbPassword_CheckedChanged;
             this.tbPassword = new TextBox { MaxLength = 6, Bounds = new Rectangle(436, 8, 120, 21) };
+            this.tbPassword.KeyPress += this.tbPassword_KeyPress;
             this.label66 = new Label { Text = "(0-9)", Bounds = new Rectangle(560, 11, 80, 18) };
             this.label61 = new Label { Text = "Camera ID:", Bounds = new Rectangle(280, 37, 98, 18) };
             this.cbCameraID = new CheckBox { Text = "OFF", Bounds = new Rectangle(380, 34, 50, 21) };
+            this.cbCameraID.CheckedChanged += this.cbCameraID_CheckedChanged;
             this.tbCameraID = new TextBox { MaxLength = 12, Bounds = new Rectangle(436, 34, 120, 21) };
+            this.tbCameraID.KeyPress += this.tbCameraID_KeyPress;
             this.label65 = new Label { Text = "(0-9, A-Z)", Bounds = new Rectangle(560, 37, 80, 18) };
             this.label73 = new Label { Text = "Date/Time:", Bounds = new Rectangle(8, 23, 90, 18) };
             this.cbDateTime = new CheckBox { Text = "Auto", Bounds = new Rectangle(100, 20, 56, 21) };
+            this.cbDateTime.CheckedChanged += this.cbDateTime_CheckedChanged;
             this.tbDateTime = new TextBox { Bounds = new Rectangle(160, 20, 150, 21) };
             this.groupBox1 = new GroupBox { Text = "Date and Time", Bounds = new Rectangle(280, 64, 320, 80) };
             this.groupBox1.Controls.AddRange(new Control[] { this.label73, this.cbDateTime, this.tbDateTime });
@@ -242,6 +262,7 @@ namespace GarlaLix
             this.MaximizeBox = false;
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Device type 3";
+            this.Load += this.Form35_Load;
         }
     }
 }

@@ -14,6 +14,21 @@ namespace GarlaLix.Tests
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
+        public static Form Show(Type window)
+        {
+            var form = (Form)Activator.CreateInstance(window);
+            form.Show();
+            return form;
+        }
+
+        /// <summary>Types a key into a box as a user would; true when its KeyPress handler refuses it.</summary>
+        public static bool Refuses(TextBox box, char key)
+        {
+            var e = new KeyPressEventArgs(key);
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { e });
+            return e.Handled;
+        }
+
         /// <summary>Answers the next window that opens (a modal one blocks the test) from a timer.</summary>
         public static void AnswerNext(Action<Form> answer)
         {
