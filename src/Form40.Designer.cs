@@ -17,7 +17,9 @@ namespace GarlaLix
             this.timer1.Tick += this.timer1_Tick;
             this.folderBrowserDialog1 = new FolderBrowserDialog();
             this.button1 = new Button { Text = "Load", Bounds = new Rectangle(496, 506, 80, 26) };
+            this.button1.Click += this.button1_Click;
             this.button2 = new Button { Text = "Save", Bounds = new Rectangle(584, 506, 80, 26) };
+            this.button2.Click += this.button2_Click;
             this.button3 = new Button { Text = "Export", Bounds = new Rectangle(672, 506, 80, 26) };
             this.button3.Click += this.button3_Click;
             // 

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -12,6 +14,15 @@ namespace GarlaLix.Tests
         public static T Get<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Makes a new empty folder the working folder, where Parameter.cfg is read and written.</summary>
+        public static string InNewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            Environment.CurrentDirectory = folder;
+            return folder;
         }
 
         public static Form Show(Type window)
@@ -32,16 +43,16 @@ namespace GarlaLix.Tests
         /// <summary>Answers the next window that opens (a modal one blocks the test) from a timer.</summary>
         public static void AnswerNext(Action<Form> answer)
         {
-            int before = Application.OpenForms.Count;
+            var before = Application.OpenForms.Cast<Form>().ToList();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                if (Application.OpenForms.Count <= before)
+                var opened = Application.OpenForms.Cast<Form>().LastOrDefault(form => !before.Contains(form));
+                if (opened != null)
                 {
-                    return;
+                    timer.Dispose();
+                    answer(opened);
                 }
-                timer.Dispose();
-                answer(Application.OpenForms[Application.OpenForms.Count - 1]);
             };
             timer.Start();
         }
