@@ -66,7 +66,8 @@ namespace GarlaLix
             (buf[n] == 1 ? rbEncrypt1 : buf[n] == 2 ? rbEncrypt2 : rbEncrypt0).Checked = true;
             n++;
             foreach (NumericUpDown u in savedNumbers) u.Value = buf[n++];
-            for (int i = 0; i < 5; i++) savedBits[i].Checked = (buf[n] & 1 << i) != 0;
+            CheckBox[] bits = savedBits;
+            for (int i = 0; i < bits.Length; i++) bits[i].Checked = (buf[n] & 1 << i) != 0;
             n++;
             foreach (DateTimePicker d in savedTimes)
             {

@@ -29,9 +29,8 @@ namespace GarlaLix.Tests
         [InlineData(typeof(Form40))]
         public void CountryListsOperatorsAndOperatorFillsSettings(Type window)
         {
-            using (var form = (Form)Activator.CreateInstance(window))
+            using (var form = Ui.Show(window))
             {
-                form.Show();
                 Ui.Get<ComboBox>(form, "cbCountry").SelectedIndex = 2;
                 var operators = Ui.Get<ComboBox>(form, "cbOperators");
                 Assert.Equal(new[] { "China Mobile", "China Unicom" }, operators.Items.Cast<string>());
