@@ -167,13 +167,13 @@ namespace GarlaLix
         private void dtpDelay_ValueChanged(object sender, EventArgs e)
         {
             if ((dtpDelay.Value.Minute == 0) && (dtpDelay.Value.Second < 3))
-                dtpDelay.Value = DateTime.ParseExact("00:00:03", "HH:mm:ss", System.Globalization.CultureInfo.CurrentCulture);
+                dtpDelay.Value = DateTime.ParseExact("00:00:03", "HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
         }
 
         private void dtpTimeLapse_ValueChanged(object sender, EventArgs e)
         {
             if ((dtpTimeLapse.Value.Hour == 0) && (dtpTimeLapse.Value.Minute == 0) && (dtpTimeLapse.Value.Second < 5))
-                dtpTimeLapse.Value = DateTime.ParseExact("00:00:05", "HH:mm:ss", System.Globalization.CultureInfo.CurrentCulture);
+                dtpTimeLapse.Value = DateTime.ParseExact("00:00:05", "HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
         }
 
         private void cbTimer_CheckedChanged(object sender, EventArgs e)
@@ -259,8 +259,17 @@ namespace GarlaLix
             this.button2.PerformClick();
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
-                System.IO.File.Copy("Parameter.cfg", folderBrowserDialog1.SelectedPath + "\\Parameter.cfg", true);
-                MessageBox.Show("The file has been copied to:" + folderBrowserDialog1.SelectedPath + "\\Parameter.cfg");
+                try
+                {
+                    System.IO.File.Copy("Parameter.cfg", folderBrowserDialog1.SelectedPath + "\\Parameter.cfg", true);
+                    MessageBox.Show("The file has been copied to:" + folderBrowserDialog1.SelectedPath + "\\Parameter.cfg");
+                }
+                catch (System.IO.IOException ex)
+                {
+                    // Under Mono a copy onto the file itself empties it before it fails, so it is saved again.
+                    this.button2.PerformClick();
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
     }

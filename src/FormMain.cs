@@ -74,16 +74,20 @@ namespace GarlaLix
 
         private void button1_Click(object sender, EventArgs e)
         {
-            Form35 l = new Form35();
-            l.ShowDialog();
+            using (Form35 l = new Form35())
+            {
+                l.ShowDialog();
+            }
         }
 
         private void button2_Click(object sender, EventArgs e)
         {
             // A new form is built on every click, so it always starts from its load defaults.
             // ShowDialog blocks this window until that form closes.
-            Form40 l = new Form40();
-            l.ShowDialog();
+            using (Form40 l = new Form40())
+            {
+                l.ShowDialog();
+            }
         }
 
 

@@ -109,14 +109,18 @@ namespace GarlaLix.Tests
             Directory.CreateDirectory(target);
             using (var form = Ui.Show(window))
             {
-                Ui.Get<FolderBrowserDialog>(form, "folderBrowserDialog1").SelectedPath = target;
-                Ui.AnswerNext(dialog =>
+                // The working folder itself is a target that cannot take the copy; the saved file must stay whole.
+                foreach (string folder in new[] { target, Environment.CurrentDirectory })
                 {
-                    Ui.AnswerNext(message => message.Close());
-                    Descendants(dialog).OfType<Button>().First(button => button.Text == "OK").PerformClick();
-                });
-                Ui.Get<Button>(form, "button3").PerformClick();
-                Assert.Equal(File.ReadAllBytes("Parameter.cfg"), File.ReadAllBytes(Path.Combine(target, "Parameter.cfg")));
+                    Ui.Get<FolderBrowserDialog>(form, "folderBrowserDialog1").SelectedPath = folder;
+                    Ui.AnswerNext(dialog =>
+                    {
+                        Ui.AnswerNext(message => message.Close());
+                        Descendants(dialog).OfType<Button>().First(button => button.Text == "OK").PerformClick();
+                    });
+                    Ui.Get<Button>(form, "button3").PerformClick();
+                    Assert.Equal(File.ReadAllBytes("Parameter.cfg"), File.ReadAllBytes(Path.Combine(target, "Parameter.cfg")));
+                }
             }
         }
 
