@@ -286,7 +286,7 @@ namespace GarlaLix
             this.MaximizeBox = false;
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Device type 4";
-            this.Load += this.Form40_Load_1;
+            this.Load += this.Form40_Load;
         }
     }
 }

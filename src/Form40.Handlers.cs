@@ -9,7 +9,7 @@ namespace GarlaLix
         /// Each default is a position in its list, so reordering a list's items changes the value
         /// this form starts with.
         /// </summary>
-        private void Form40_Load_1(object sender, EventArgs e)
+        private void Form40_Load(object sender, EventArgs e)
         {
             cb3GSwitch.SelectedIndex = 1;
             cbSIMAutoMatch.SelectedIndex = 0;

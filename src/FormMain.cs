@@ -74,9 +74,9 @@ namespace GarlaLix
 
         private void button1_Click(object sender, EventArgs e)
         {
-            using (Form35 l = new Form35())
+            using (Form35 form = new Form35())
             {
-                l.ShowDialog();
+                form.ShowDialog();
             }
         }
 
@@ -84,9 +84,9 @@ namespace GarlaLix
         {
             // A new form is built on every click, so it always starts from its load defaults.
             // ShowDialog blocks this window until that form closes.
-            using (Form40 l = new Form40())
+            using (Form40 form = new Form40())
             {
-                l.ShowDialog();
+                form.ShowDialog();
             }
         }
 
