@@ -109,6 +109,8 @@ namespace GarlaLix.Tests
             Directory.CreateDirectory(target);
             using (var form = Ui.Show(window))
             {
+                // The clock stays still, so both saves write the same date and time.
+                Ui.Get<Timer>(form, "timer1").Stop();
                 // The working folder itself is a target that cannot take the copy; the saved file must stay whole.
                 foreach (string folder in new[] { target, Environment.CurrentDirectory })
                 {
@@ -116,17 +118,12 @@ namespace GarlaLix.Tests
                     Ui.AnswerNext(dialog =>
                     {
                         Ui.AnswerNext(message => message.Close());
-                        Descendants(dialog).OfType<Button>().First(button => button.Text == "OK").PerformClick();
+                        dialog.DialogResult = DialogResult.OK;
                     });
                     Ui.Get<Button>(form, "button3").PerformClick();
                     Assert.Equal(File.ReadAllBytes("Parameter.cfg"), File.ReadAllBytes(Path.Combine(target, "Parameter.cfg")));
                 }
             }
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
         }
     }
 }

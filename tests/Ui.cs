@@ -40,14 +40,14 @@ namespace GarlaLix.Tests
             return e.Handled;
         }
 
-        /// <summary>Answers the next window that opens (a modal one blocks the test) from a timer.</summary>
+        /// <summary>Answers the next window that is shown (a modal one blocks the test) from a timer.</summary>
         public static void AnswerNext(Action<Form> answer)
         {
-            var before = Application.OpenForms.Cast<Form>().ToList();
+            var before = Application.OpenForms.Cast<Form>().Where(form => form.Visible).ToList();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                var opened = Application.OpenForms.Cast<Form>().LastOrDefault(form => !before.Contains(form));
+                var opened = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Visible && !before.Contains(form));
                 if (opened != null)
                 {
                     timer.Dispose();
